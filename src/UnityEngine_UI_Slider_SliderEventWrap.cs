@@ -3,10 +3,6 @@ using System;
 
 public class UnityEngine_UI_Slider_SliderEventWrap
 {
-	public UnityEngine_UI_Slider_SliderEventWrap()
-	{
-	}
-
 	public static void Register(LuaState L)
 	{
 		// The base type is given so Lua can look up members inherited from UnityEvent<float>.
