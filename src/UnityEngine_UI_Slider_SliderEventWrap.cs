@@ -15,30 +15,27 @@ public class UnityEngine_UI_Slider_SliderEventWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int _CreateUnityEngine_UI_Slider_SliderEvent(IntPtr L)
 	{
-		int result;
 		try
 		{
-			int num = LuaDLL.lua_gettop(L);
+			int count = LuaDLL.lua_gettop(L);
 			// Only a constructor with no arguments is exposed; any argument count above zero
 			// raises a Lua error.
-			if (num == 0)
+			if (count == 0)
 			{
-				UnityEngine.UI.Slider.SliderEvent sliderEvent = new UnityEngine.UI.Slider.SliderEvent();
-				ToLua.PushObject(L, sliderEvent, null);
+				ToLua.PushObject(L, new UnityEngine.UI.Slider.SliderEvent(), null);
 				// Tells Lua how many return values were pushed.
-				result = 1;
+				return 1;
 			}
 			else
 			{
-				result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: UnityEngine.UI.Slider.SliderEvent.New");
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: UnityEngine.UI.Slider.SliderEvent.New");
 			}
 		}
 		catch (Exception e)
 		{
 			sw.util.LoggerHelper.Error("call error:" + e, true);
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
