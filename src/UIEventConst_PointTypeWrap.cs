@@ -349,8 +349,7 @@ public class UIEventConst_PointTypeWrap
         int arg0 = (int)LuaDLL.lua_tonumber(L, 1);
         // A C# enum cast never checks membership: any int becomes a PointType, including values
         // that match no named point, and it is pushed back to Lua unchanged.
-        UIEventConst.PointType o = (UIEventConst.PointType)arg0;
-        ToLua.Push(L, o);
+        ToLua.Push(L, (UIEventConst.PointType)arg0);
         return 1;
     }
 }
