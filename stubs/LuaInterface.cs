@@ -191,16 +191,12 @@ end";
             PushObject(L, e, null);
         }
 
-        /// <summary>Pushes obj as a userdata whose metatable is the table of its type, or nil for null.</summary>
+        /// <summary>Pushes obj as a userdata whose metatable is the table of its type.</summary>
         public static void PushObject(IntPtr L, object obj, string metatableName)
         {
             Lua lua = Lua.FromIntPtr(L);
             LuaState state = LuaState.Get(lua);
-            if (obj == null)
-            {
-                lua.PushNil();
-            }
-            else if (state.refs.TryGetValue(obj, out int r))
+            if (state.refs.TryGetValue(obj, out int r))
             {
                 lua.RawGetInteger(LuaRegistry.Index, r);
             }
